@@ -1,0 +1,9 @@
+using WebKit.Interop;
+
+namespace Browser.Errors
+{
+    /// <summary>
+    /// Reports a frame's load error; as in the other handlers, the frame comes last.
+    /// </summary>
+    internal delegate void LoadErrorHandler(WebKit.Interop.WebView WebView, WebKit.Interop.IWebError error, IWebFrame frame);
+}
