@@ -5,5 +5,5 @@ namespace Browser.Errors
     /// <summary>
     /// Reports a frame's load error; as in the other handlers, the frame comes last.
     /// </summary>
-    internal delegate void LoadErrorHandler(WebKit.Interop.WebView WebView, WebKit.Interop.IWebError error, IWebFrame frame);
+    internal delegate void LoadErrorHandler(WebView WebView, IWebError error, IWebFrame frame);
 }
